@@ -87,6 +87,7 @@ namespace WhisperUI
 
         #region Extras
         private static readonly object _cacheLock = new object();
+        private static volatile Translatable[] _cachedTranslatables;
         /// <summary>
         /// Builds, once, an array of every public static ITranslatable property across all parts of
         /// this partial class, sorted by Key. Later calls return that same array instance, so
