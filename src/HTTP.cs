@@ -117,10 +117,11 @@ namespace WhisperUI
             }
             else if (Directory.Exists(local))
             {
+                var folderUrl = "/" + string.Join("/", path.Split('/').Select(Uri.EscapeDataString)) + "/";
                 var links = new DirectoryInfo(local).EnumerateFileSystemInfos().OrderBy(e => e.Name).Select(e =>
                 {
                     var name = e is DirectoryInfo ? e.Name + "/" : e.Name;
-                    var href = "/" + string.Join("/", path.Split('/').Append(e.Name).Select(Uri.EscapeDataString));
+                    var href = folderUrl + Uri.EscapeDataString(e.Name);
                     return $"<li><a href=\"{WebUtility.HtmlEncode(href)}\">{WebUtility.HtmlEncode(name)}</a></li>";
                 });
                 response.ContentType = "text/html; charset=utf-8";
