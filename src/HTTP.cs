@@ -106,7 +106,8 @@ namespace WhisperUI
             if (folders.TryGetValue(segments[0], out var root))
             {
                 local = Path.GetFullPath(segments.Length > 1 ? segments[1] : string.Empty, Path.GetFullPath(root));
-                if (Path.GetRelativePath(root, local).StartsWith(".."))
+                var relative = Path.GetRelativePath(root, local);
+                if (relative == ".." || relative.StartsWith(".." + Path.DirectorySeparatorChar) || Path.IsPathRooted(relative))
                     local = null;
             }
             byte[] body;

@@ -16,6 +16,7 @@ public class HTTPTests
         var docs = Directory.CreateTempSubdirectory("docs").FullName;
         var media = Directory.CreateTempSubdirectory("media").FullName;
         File.WriteAllText(Path.Combine(docs, "readme.txt"), "hello");
+        File.WriteAllText(Path.Combine(docs, "..notes.txt"), "notes");
         Directory.CreateDirectory(Path.Combine(docs, "sub dir"));
         File.WriteAllBytes(Path.Combine(media, "pic.png"), [1, 2, 3]);
         var probe = new TcpListener(IPAddress.Loopback, 0);
@@ -32,6 +33,7 @@ public class HTTPTests
         var image = await client.GetAsync("media/pic.png");
         var listing = await client.GetStringAsync("docs/");
         var missing = await client.GetAsync("docs/nothing.txt");
+        var dotted = await client.GetAsync("docs/..notes.txt");
         var preflight = await client.SendAsync(new HttpRequestMessage(HttpMethod.Options, "docs/readme.txt"));
         await server.StopAsync();
 
@@ -43,6 +45,7 @@ public class HTTPTests
         Assert.Contains("<a href=\"/docs/readme.txt\">readme.txt</a>", listing);
         Assert.Contains("<a href=\"/docs/sub%20dir\">sub dir/</a>", listing);
         Assert.Equal(HttpStatusCode.NotFound, missing.StatusCode);
+        Assert.Equal("notes", await dotted.Content.ReadAsStringAsync());
         Assert.Equal(HttpStatusCode.NoContent, preflight.StatusCode);
         Assert.Equal(new[] { true, false }, running);
         await Assert.ThrowsAsync<HttpRequestException>(() => client.GetAsync("docs/readme.txt"));
