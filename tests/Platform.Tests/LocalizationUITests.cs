@@ -18,7 +18,7 @@ public class LocalizationUITests
 
         Assert.Equal(expected, all.Select(t => t.Key).ToArray());
         Assert.Contains(all, t => t.Key == "AIPhotoOps_Ready");   // LocalizationUI.cs
-        Assert.Contains(all, t => t.Key == "GenerateSQL");        // LocalizationUI.2.cs
+        Assert.Contains(all, t => t.Key == "GenerateSQL");        // LocalizationUI.GetAllTranslatables.cs
         Assert.Same(all, LocalizationUI.GetAllTranslatables());
     }
 }
