@@ -1,7 +1,6 @@
 using System.Threading.Tasks;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
-using WinUIEx;
 using static IOC;
 
 namespace WhisperUI;
@@ -28,14 +27,14 @@ public sealed partial class AIPhotoOpsPage : Page
             ThemeColorVM.ReloadThemeColor();
         }
         AllowDrop = true;
-        DragOver += Grid_DragOver;
+        DragOver += AIPhotoOpsPage_DragOver;
         Drop += async (s, e) =>
         {
             await VM.HandleDropAsync(e.DataView);
         };
     }
 
-    private void Grid_DragOver(object sender, DragEventArgs e)
+    private void AIPhotoOpsPage_DragOver(object sender, DragEventArgs e)
     {
         // Every drag is offered as a copy; the drop handler decides what to do with the data.
         e.AcceptedOperation = Windows.ApplicationModel.DataTransfer.DataPackageOperation.Copy;
